@@ -249,7 +249,7 @@ namespace NetworkSettings
                     tbDNS.Text = fp.SendCommandGetArray("NG;GPR;DNS2;")[2];
                     tbNetMask.Text = fp.SendCommandGetArray("NG;GPR;DNS1;")[2];
                     // Only the value "1" checks DHCP. Any other reply clears it.
-                    chDHCP.Checked = (fp.SendCommandGetArray("NG;GPR;LANDHCP;")[2] == "1") ? true : false;
+                    chDHCP.Checked = fp.SendCommandGetArray("NG;GPR;LANDHCP;")[2] == "1";
 
                     // The TCP port field can be edited only when the device answers this query. If
                     // the query fails, the field stays read-only and disabled.
@@ -361,8 +361,8 @@ namespace NetworkSettings
                     {
                         // "1" selects LAN and "2" selects Wi-Fi. The same codes are written back
                         // in butSaveZfp_Click.
-                        rbLan.Checked = (usedInterface[2] == "1") ? true: false;
-                        rbWifi.Checked = (usedInterface[2] == "2") ? true: false;
+                        rbLan.Checked = usedInterface[2] == "1";
+                        rbWifi.Checked = usedInterface[2] == "2";
                     }
 
                     string[] zfpPass = fp.SendCommandGetArray("NG;ZFP;password;");
@@ -374,7 +374,7 @@ namespace NetworkSettings
                     string[] zfpEnable = fp.SendCommandGetArray("NG;ZFP;enable;");
                     if (zfpEnable.Length > 2)
                     {
-                        chEnableZfp.Checked = (zfpEnable[2] == "1") ? true : false;
+                        chEnableZfp.Checked = zfpEnable[2] == "1";
                     }
 
                     string[] idleTo = fp.SendCommandGetArray("NG;ZFP;idle-to;");
@@ -581,7 +581,7 @@ namespace NetworkSettings
                     string[] bluetoothEnable = fp.SendCommandGetArray("NG;BT;enabled;");
                     if (bluetoothEnable.Length > 2)
                     {
-                        chEnableBluetooth.Checked = (bluetoothEnable[2] == "1") ? true : false;
+                        chEnableBluetooth.Checked = bluetoothEnable[2] == "1";
                     }
 
                     fp.ClosePort();
