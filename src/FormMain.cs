@@ -154,18 +154,16 @@ namespace NetworkSettings
                 for (int i = 0; i <= cbPort.Items.Count; ++i)
                 {
                     int index;
+                    if (currentPortIndex + i < portCount)
                     {
-                        if (currentPortIndex + i < portCount)
-                        {
-                            index = currentPortIndex + i;
-                        }
-                        else
-                        {
-                            // This wraps the search around the port list, starting at the selected
-                            // port. With 4 ports and a start index of 2, i = 0..4 visits 2, 3, 0,
-                            // 1, 2.
-                            index = currentPortIndex + i - portCount;
-                        }
+                        index = currentPortIndex + i;
+                    }
+                    else
+                    {
+                        // This wraps the search around the port list, starting at the selected
+                        // port. With 4 ports and a start index of 2, i = 0..4 visits 2, 3, 0,
+                        // 1, 2.
+                        index = currentPortIndex + i - portCount;
                     }
                     cbPort.SelectedItem = cbPort.Items[index];
 
@@ -179,7 +177,7 @@ namespace NetworkSettings
                             // using block disposes it even when a command throws.
                             using (Tremol.FP fp = new Tremol.FP { Country = "bg" })
                             {
-                                String message, fiscalDeviceSerial = "";
+                                String fiscalDeviceSerial = "";
 
                                 try
                                 {
@@ -197,8 +195,7 @@ namespace NetworkSettings
                                     continue;
                                 }
 
-                                message = ("Намерено е ФУ: " + nl + fiscalDeviceSerial);
-                                Success(message);
+                                Success("Намерено е ФУ: " + nl + fiscalDeviceSerial);
                                 Cursor.Current = Cursors.Default;
                                 return true;
                             }
