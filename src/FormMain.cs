@@ -9,7 +9,7 @@ namespace NetworkSettings
     public partial class FormMain : Form
     {
         string nl = Environment.NewLine;
-        Color myColor = Color.FromArgb(200, 200, 255, 200);
+        Color infoColor = Color.FromArgb(200, 200, 255, 200);
 
         public FormMain()
         {
@@ -106,7 +106,7 @@ namespace NetworkSettings
         private void Info(String message)
         {
             tsInfo.Text = message.Replace("\r", " ").Replace("\n", " ");
-            tsInfo.BackColor = myColor;
+            tsInfo.BackColor = infoColor;
             ssBot.Invalidate();
             ssBot.Refresh();
         }
@@ -114,7 +114,7 @@ namespace NetworkSettings
         private void Success(String message)
         {
             tsInfo.Text = message.Replace("\r", " ").Replace("\n", " ");
-            tsInfo.BackColor = myColor;
+            tsInfo.BackColor = infoColor;
             ssBot.Invalidate();
             ssBot.Refresh();
             MessageBox.Show(message, "Успешна операция", MessageBoxButtons.OK, MessageBoxIcon.Information);
