@@ -124,14 +124,14 @@ namespace NetworkSettings
         {
             Cursor.Current = Cursors.WaitCursor;
 
-            string property_port = cbPort.Text;
+            string portText = cbPort.Text;
             // A COM name typed by hand is added to the list so the search can select it and
             // include it.
-            if (property_port.StartsWith("COM")
-                && !cbPort.Items.Contains(property_port))
+            if (portText.StartsWith("COM")
+                && !cbPort.Items.Contains(portText))
             {
-                cbPort.Items.Add(property_port);
-                cbPort.SelectedItem = property_port;
+                cbPort.Items.Add(portText);
+                cbPort.SelectedItem = portText;
             }
 
             try
